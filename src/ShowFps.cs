@@ -21,13 +21,13 @@ public class ShowFps : MonoBehaviour
 
 	public virtual void Start()
 	{
-		this.lastInterval = (double)Time.realtimeSinceStartup;
+		this.lastInterval = Time.realtimeSinceStartup;
 		this.frames = 0;
 	}
 
 	public virtual void OnDisable()
 	{
-		if (this.gui ? true : false)
+		if (this.gui)
 		{
 			UnityEngine.Object.DestroyImmediate(this.gui.gameObject);
 		}
@@ -39,26 +39,26 @@ public class ShowFps : MonoBehaviour
 		float f = Time.realtimeSinceStartup;
 		// Text refreshes only after more than updateInterval seconds of real time, which ignores
 		// timeScale.
-		if ((double)f <= this.lastInterval + (double)this.updateInterval)
+		if (f <= this.lastInterval + this.updateInterval)
 		{
 			return;
 		}
-		if (!(this.gui ? true : false))
+		if (!this.gui)
 		{
 			GameObject gameObject = new GameObject("FPS Display", new Type[] { typeof(GUIText) });
 			// Hidden and not saved with the scene; OnDisable destroys it.
 			gameObject.hideFlags = HideFlags.HideAndDontSave;
-			gameObject.transform.position = new Vector3((float)0, (float)0, (float)0);
+			gameObject.transform.position = new Vector3(0, 0, 0);
 			this.gui = (GUIText)gameObject.GetComponent(typeof(GUIText));
-			this.gui.pixelOffset = new Vector2((float)5, (float)55);
+			this.gui.pixelOffset = new Vector2(5, 55);
 		}
 		// Example: 120 frames over 2.0 s gives 60 FPS.
-		float single = (float)((double)this.frames / ((double)f - this.lastInterval));
+		float single = (float)(this.frames / (f - this.lastInterval));
 		// Clamping avoids division by zero; 60 FPS prints 16.7ms 60.00FPS.
 		string str = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition((1000f / Mathf.Max(single, 0.00001f)).ToString("f1"), "ms "), single.ToString("f2")), "FPS");
 		this.gui.text = str;
 		this.frames = 0;
-		this.lastInterval = (double)f;
+		this.lastInterval = f;
 	}
 
 	public virtual void Main()
