@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
@@ -55,8 +54,7 @@ public class ShowFps : MonoBehaviour
 		// Example: 120 frames over 2.0 s gives 60 FPS.
 		float single = (float)(this.frames / (f - this.lastInterval));
 		// Clamping avoids division by zero; 60 FPS prints 16.7ms 60.00FPS.
-		string str = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition((1000f / Mathf.Max(single, 0.00001f)).ToString("f1"), "ms "), single.ToString("f2")), "FPS");
-		this.gui.text = str;
+		this.gui.text = (1000f / Mathf.Max(single, 0.00001f)).ToString("f1") + "ms " + single.ToString("f2") + "FPS";
 		this.frames = 0;
 		this.lastInterval = f;
 	}
