@@ -35,10 +35,10 @@ public class ShowFps : MonoBehaviour
 	public virtual void Update()
 	{
 		this.frames++;
-		float f = Time.realtimeSinceStartup;
+		float now = Time.realtimeSinceStartup;
 		// Text refreshes only after more than updateInterval seconds of real time, which ignores
 		// timeScale.
-		if (f <= this.lastInterval + this.updateInterval)
+		if (now <= this.lastInterval + this.updateInterval)
 		{
 			return;
 		}
@@ -52,11 +52,11 @@ public class ShowFps : MonoBehaviour
 			this.gui.pixelOffset = new Vector2(5, 55);
 		}
 		// Example: 120 frames over 2.0 s gives 60 FPS.
-		float single = (float)(this.frames / (f - this.lastInterval));
+		float fps = (float)(this.frames / (now - this.lastInterval));
 		// Clamping avoids division by zero; 60 FPS prints 16.7ms 60.00FPS.
-		this.gui.text = (1000f / Mathf.Max(single, 0.00001f)).ToString("f1") + "ms " + single.ToString("f2") + "FPS";
+		this.gui.text = (1000f / Mathf.Max(fps, 0.00001f)).ToString("f1") + "ms " + fps.ToString("f2") + "FPS";
 		this.frames = 0;
-		this.lastInterval = f;
+		this.lastInterval = now;
 	}
 
 	public virtual void Main()
